@@ -1,0 +1,35 @@
+using PRIRONOR.CertificatePrintouts.Contract;
+
+namespace PRIRONOR.Certificates.EP.Printout.Services.SettingsProvider;
+
+/// <summary>
+/// Typed access to the per-user settings an EP printout needs, built on the fallback conversion in
+/// SettingsProvider.
+/// </summary>
+public class EpPrintoutDataSettingsProvider : IEpPrintoutDataSettingsProvider
+{
+    private readonly IPrintoutDataSettingsProvider _epPrintoutDataSettingsProvider;
+
+    public EpPrintoutDataSettingsProvider(IPrintoutDataSettingsProvider dataSettingsProvider)
+    {
+        _epPrintoutDataSettingsProvider = dataSettingsProvider;
+    }
+
+    public byte[] GetSignatureImage(IPrintoutUserIdentity userIdentity)
+    {
+        return _epPrintoutDataSettingsProvider.GetSettingValue<byte[]>("UserDetails", "SignatureFile", userIdentity);
+    }
+
+    public bool IsDirectTechnician(IPrintoutUserIdentity userIdentity)
+    {
+        // Only a stored value of exactly 1 counts; a missing value or any other number gives
+        // false.
+        return _epPrintoutDataSettingsProvider.GetSettingValue<int?>("UserDetails", "IsDirectTechnician", userIdentity) == 1;
+    }
+
+    public bool DisplayDigitGroupSeparators(IPrintoutUserIdentity userIdentity)
+    {
+        // Off unless the setting is present and true.
+        return _epPrintoutDataSettingsProvider.GetSettingValue<bool?>("ACC Settings", "Setting48", userIdentity) ?? false;
+    }
+}
