@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using PRIRONOR.Certificates.EP.Printout.Model;
-using PRIRONOR.Certificates.EP.Printout.Model.FormattedStrings;
-using PRIRONOR.Certificates.EP.Printout.Model.Units;
 using PRIRONOR.Certificates.EP.Storage.Models;
 using PRIRONOR.Certificates.EP.Storage.Models.Common;
 using PRIRONOR.Certificates.Shared.Enums;
@@ -85,15 +83,15 @@ namespace PRIRONOR.Certificates.EP.Printout.Builder
             switch (shape)
             {
                 case PlatformShape.Triangle:
-                    return PlatterShape.Long;
+                    return PlatterShape.Triangle;
                 case PlatformShape.Rectangle:
-                    return PlatterShape.Round;
-                case PlatformShape.Round:
                     return PlatterShape.Rectangular;
+                case PlatformShape.Round:
+                    return PlatterShape.Round;
                 case PlatformShape.Square:
                     return PlatterShape.Square;
                 case PlatformShape.User:
-                    return PlatterShape.Triangle;
+                    return PlatterShape.Long;
                 default:
                     throw new NotSupportedException(shape.ToString());
             }

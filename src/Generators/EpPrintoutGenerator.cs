@@ -151,7 +151,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Generators
 
                     securitySettings.PermitPrint = true;
                     securitySettings.PermitFullQualityPrint = true;
-                    securitySettings.PermitAccessibilityExtractContent = true;
                     securitySettings.PermitFormsFill = true;
                     securitySettings.PermitModifyDocument = false;
                     securitySettings.PermitAssembleDocument = false;

@@ -2,7 +2,6 @@ using PRIRONOR.Certificates.EP.Storage.Models;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 using PRIRONOR.Certificates.Shared;
 using PRIRONOR.Certificates.Shared.Domain.General;
-using PRIRONOR.Certificates.Shared.Domain.Repeatability;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

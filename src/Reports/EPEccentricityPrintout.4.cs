@@ -2,10 +2,8 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System.Collections.Generic;
     using System.Drawing.Printing;
-    using System.Windows.Forms;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     

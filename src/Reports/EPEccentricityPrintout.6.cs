@@ -2,7 +2,6 @@
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     

@@ -4,14 +4,10 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using System;
     using System.Collections.Generic;
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dashboard;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Maps;
     using System.Drawing;
     using System.Drawing.Design;
     

@@ -1,10 +1,8 @@
 #pragma warning disable 1591
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     

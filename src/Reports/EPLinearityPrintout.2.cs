@@ -4,10 +4,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using System.Collections.Generic;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Units;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Painters;
     using Stimulsoft.Report.Components;
     
     

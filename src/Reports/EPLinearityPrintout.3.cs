@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing.Printing;
-using System.Windows.Forms;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports

@@ -1,10 +1,8 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Chart;
     using System.Collections.Generic;
     using System.Drawing.Printing;
     

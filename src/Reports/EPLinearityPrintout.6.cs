@@ -6,10 +6,8 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using System.Drawing.Printing;
     using System.Drawing.Imaging;
     using System.Drawing.Drawing2D;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports

@@ -1,13 +1,10 @@
 #region Using Directives
 
 using System.Drawing;
-using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.CloudServices;
 
 #endregion
 

@@ -6,7 +6,6 @@ using System.Linq;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Events;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Base.Drawing;

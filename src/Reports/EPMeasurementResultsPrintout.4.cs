@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+using Stimulsoft.Report;
+
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
     
     

@@ -1,18 +1,11 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
-    using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+    using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
     using System.Drawing.Printing;
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.CrossTab;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Gauge;
-    using Stimulsoft.Report.Maps;
     using Stimulsoft.Report.Print;
     
     

@@ -4,7 +4,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using System.Drawing;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
 
     public partial class EPRepeatabilityPrintout : Stimulsoft.Report.StiReport {

@@ -1,5 +1,4 @@
 using System;
-using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
@@ -9,7 +8,6 @@ using Stimulsoft.Report.Print;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using System.Windows.Forms;
 using Stimulsoft.Report.Events;
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {

@@ -1,9 +1,7 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     

@@ -3,39 +3,13 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System.Collections.Generic;
     using System.Drawing.Printing;
     using System.Resources;
-    using System.Windows.Forms;
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Controls;
-    using Stimulsoft.Controls.Dashboards;
-    using Stimulsoft.Controls.Win.DataVisualization;
-    using Stimulsoft.Controls.Win.DotNetBar;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Add.Office2013.White;
-    using Stimulsoft.Report.Add.Office2013.WhiteOrange;
-    using Stimulsoft.Report.Add.VisualStudio.DarkGrey;
-    using Stimulsoft.Report.Add.VisualStudio.LightBlue;
-    using Stimulsoft.Report.Add.VisualStudio.Orange;
-    using Stimulsoft.Report.Add.VisualStudio.Purple;
-    using Stimulsoft.Report.Add.VisualStudio.Tools;
-    using Stimulsoft.Report.CodeDom;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.Table;
-    using Stimulsoft.Report.Dashboard;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Gauge;
-    using Stimulsoft.Report.Gui;
-    using Stimulsoft.Report.Json;
-    using Stimulsoft.Report.Map;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Styles;
-    using Stimulsoft.Report.Web;
-    using Stimulsoft.Report.Watermark;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Base.Localization;
 
     /// <summary>
     /// Summary description for Report.

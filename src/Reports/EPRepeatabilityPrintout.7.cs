@@ -3,12 +3,8 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System;
     using System.Drawing;
     using System.Drawing.Printing;
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Styles;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     

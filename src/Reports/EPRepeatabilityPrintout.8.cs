@@ -1,11 +1,9 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     using System.Collections.Generic;
     using System.Drawing.Printing;
-    using System.Windows.Forms;
 
     public partial class EPRepeatabilityPrintout : StiReport {
         public class EpRepeatability_RepeatabilityTests_AsLeftAssessmentResultIconDataSource : Stimulsoft.Report.Dictionary.StiBusinessObjectSource {

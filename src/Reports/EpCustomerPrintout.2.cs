@@ -2,23 +2,14 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
 	#region Используемые пространства имен
 
-	using PRIRONOR.Certificates.EP.Printout.RegMetrology.Helper;
 	using PRIRONOR.Certificates.EP.Printout.Reports;
-	using PRIRONOR.Certificates.EP.Printout.Repositories;
 	using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 	using PRIRONOR.Certificates.EP.Printout.Model;
 	using PRIRONOR.CertificatePrintouts.Contract;
-	using PRIRONOR.Certificates.Interfaces;
 	using PRIRONOR.Certificates.Shared;
-	using PRIRONOR.Certificates.Shared.Extensions;
-	using PRIRONOR.Certificates.Shared.Storage.Contract;
-	using Stimulsoft.Base;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report;
-	using Stimulsoft.Report.Dialogs;
-	using Stimulsoft.Report.Chart.Painters;
 	using Stimulsoft.Report.Components;
-	using Stimulsoft.Base.Design;
 	using Stimulsoft.Report.Dictionary;
 
 	#endregion

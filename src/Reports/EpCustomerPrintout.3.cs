@@ -1,12 +1,8 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
-   using System.Windows.Forms;
    using System.Drawing.Printing;
-   using Stimulsoft.Base;
-   using Stimulsoft.Controls;
    using Stimulsoft.Base.Drawing;
    using Stimulsoft.Report;
-   using Stimulsoft.Report.Dialogs;
    using Stimulsoft.Report.Components;
    using Stimulsoft.Report.Dictionary;
 

@@ -1,6 +1,6 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
-    using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+    using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     

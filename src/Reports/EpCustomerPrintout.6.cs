@@ -1,8 +1,6 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using System.Collections.Generic;

@@ -1,21 +1,12 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System;
-    using Stimulsoft.Base;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using System.Drawing;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Base.Design;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Components.TextFormats;
-    using Stimulsoft.Report.CrossTab;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Components.Table;
-    using Stimulsoft.Report.Design;
     
     
     public partial class EpCustomerPrintout : Stimulsoft.Report.StiReport

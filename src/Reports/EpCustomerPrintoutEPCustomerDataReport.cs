@@ -1,20 +1,11 @@
-using Stimulsoft.Base.Meters;
-using Stimulsoft.Base;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.CrossTab;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.BarCodes;
 using Stimulsoft.Report.Components;
 
 using System.Xml.Serialization;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Drawing.Printing;
-using Stimulsoft.Report.Dialogs;
-using System.Windows.Forms;
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {

@@ -1,14 +1,12 @@
 #region using
 
 
-using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.System.Data;
 using Stimulsoft.Report.Dictionary;
 using System.Drawing.Printing;
 using System.Drawing.Design;
-using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
 
 
 #endregion

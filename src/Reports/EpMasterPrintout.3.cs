@@ -1,29 +1,15 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System.Resources;
-    using Script;
-    using Interfaces;
-    using Model.Translation.Translation;
+    using static Model.Translation.Translation;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base;
-    using Stimulsoft.Base.Json;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.CodeDom;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dashboard;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Gauge;
-    using Stimulsoft.Report.Images;
-    using Stimulsoft.Report.Maps;
-    using Stimulsoft.Report.Painters;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Progress;
     using System.Drawing.Printing;
-    using Stimulsoft.Report.Viewer;
     
     public partial class EpMasterPrintout : StiReport
     {

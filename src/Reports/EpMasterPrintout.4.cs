@@ -1,5 +1,5 @@
 using PRIRONOR.Certificates.Common;
-using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
 using PRIRONOR.Certificates.PrintoutCommon;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;

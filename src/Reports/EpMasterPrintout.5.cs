@@ -1,15 +1,11 @@
 #pragma warning disable 1591
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
-    using PRIRONOR.Certificates.EP.Graphs.Serialization;
     using PRIRONOR.Certificates.EP.Printout.Model;
-    using PRIRONOR.Certificates.EP.Printout.Model.GraphData;
     using PRIRONOR.Certificates.EP.Printout.Model.Translation;
     using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
-    using PRIRONOR.Certificates.EP.Storage.Models.Internal.Tests.Ep;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Base;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using System;

@@ -6,7 +6,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using System.Drawing.Imaging;
     using System.Drawing.Printing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Styles;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     

@@ -1,6 +1,5 @@
 using PRIRONOR.Certificates.EP.Printout.Model;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Complex;
 using System.Collections.Generic;
 
 using Stimulsoft.Report.Dictionary;

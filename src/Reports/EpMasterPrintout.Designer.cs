@@ -5,8 +5,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
 
     public partial class EpMasterPrintout : StiReport

@@ -6,11 +6,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.TextFormats;
-    using PRIRONOR.Certificates.Common.SupportClasses;
     using PRIRONOR.Certificates.EP.Printout.Model;
-    using PRIRONOR.Certificates.EP.Printout.Common;
-    using PRIRONOR.Certificates.EP.Storage.Contract;
 
     public partial class EpMasterPrintout : StiReport
     {

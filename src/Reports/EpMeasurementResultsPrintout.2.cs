@@ -2,13 +2,8 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System;
     using System.Collections.Generic;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using PRIRONOR.Certificates.EP.Printout.Model.Measurements;
-    using Model.DashboardEx;
-    using Enums;
     using System.Linq;
     
     /// <summary>

@@ -1,18 +1,10 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using System;
-    using Stimulsoft.Base;
-    using Stimulsoft.Base.Blockly.Model;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.CloudParameters;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dashboard;
-    using Stimulsoft.Report.Data;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using System.Drawing.Printing;
-    using System.Windows.Forms;
 
     public partial class EpMeasurementResultsPrintout : StiReport {
         

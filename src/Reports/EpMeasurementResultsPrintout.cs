@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Drawing.Printing;
-using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
@@ -96,14 +95,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
 
         #region StiReport Designer generated code - do not modify
 
-        /// <summary>
-        /// All designer members are assigned only through InitializeComponent. Removing or
-        /// reordering this call leaves every public field null.
-        /// </summary>
-        public EpMeasurementResultsPrintout()
-        {
-            InitializeComponent();
-        }
         #endregion StiReport Designer generated code
     }
 }

@@ -1,16 +1,13 @@
 #region StiGenerator Generated Code
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
-    using System.Windows.Forms;
     using System.Data;
     using System.ComponentModel;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
-    using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+    using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
     
     /// <summary>
     /// Represents the new report class.

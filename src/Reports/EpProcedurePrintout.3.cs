@@ -1,12 +1,8 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
-    using Stimulsoft.Base;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Design;
     
     
     public partial class EpProcedurePrintout : Stimulsoft.Report.StiReport {

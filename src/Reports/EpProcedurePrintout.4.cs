@@ -2,10 +2,8 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System;
-    using System.Windows.Forms;
     using System.Drawing.Printing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     
     

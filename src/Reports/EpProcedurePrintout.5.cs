@@ -2,7 +2,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using System.Collections.Generic;
     using System.Drawing.Printing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
 
     public partial class EpProcedurePrintout : Stimulsoft.Report.StiReport {

@@ -1,15 +1,11 @@
 #pragma warning disable 1591
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Maps;
     using System.Collections.Generic;
     using System.Drawing.Printing;
-    using System.Windows.Forms;
     
     
     public partial class EpReferenceWeightsPrintout : Stimulsoft.Report.StiReport {

@@ -1,11 +1,8 @@
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base;
 using Stimulsoft.Report.Print;
-using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Drawing.Design;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using System.Collections.Generic;

@@ -4,13 +4,11 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System.Collections.Generic;
     using System.Drawing.Printing;
     using PRIRONOR.Certificates.EP.Printout.Model.Translation;
-    using PRIRONOR.Certificates.EP.Printout.ViewModels;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Components;
-	using Stimulsoft.Report.Components.TextFormats;
-    using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+    using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
     
     public partial class EpReferenceWeightsPrintout : Stimulsoft.Report.StiReport
     {

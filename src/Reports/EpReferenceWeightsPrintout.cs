@@ -8,19 +8,14 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System.Linq;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.CrossTab;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using PRIRONOR.Certificates.EP.Printout.Reports;
     using PRIRONOR.Certificates.EP.Storage.Models;
     using PRIRONOR.Certificates.EP.Storage.Models.Common;
     using System.Drawing.Imaging;
     using System.Drawing.Drawing2D;
-    using Stimulsoft.Base;
     using Stimulsoft.Report.Print;
 
 

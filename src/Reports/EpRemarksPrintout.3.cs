@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports

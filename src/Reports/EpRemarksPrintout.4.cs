@@ -1,19 +1,13 @@
 using System.ComponentModel.Design;
 using PRIRONOR.Certificates.EP.Printout.Model.Translation;
-using PRIRONOR.Certificates.EP.Printout.Controls;
-using PRIRONOR.Certificates.Printout.Model.Translation;
 using PRIRONOR.Certificates.EP.Printout.Model;
 using PRIRONOR.CertificatePrintouts.Contract;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using System.Drawing.Printing;
-using Stimulsoft.Report.Export;
 using PRIRONOR.Certificates.Common;
-using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
 using Stimulsoft.Report.Dictionary;
 
 

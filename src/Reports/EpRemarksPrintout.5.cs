@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports

@@ -1,16 +1,10 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System.Drawing.Printing;
-    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Localization;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
     using PRIRONOR.Certificates.Common;
     using PRIRONOR.Certificates.EP.Storage.Models;
     using PRIRONOR.Certificates.PrintoutCommon;

@@ -1,14 +1,5 @@
-using System.Windows.Forms;
-using Stimulsoft.Base;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Painters;
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     public partial class EpRemarksPrintout : Stimulsoft.Report.StiReport

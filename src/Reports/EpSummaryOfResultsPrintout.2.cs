@@ -4,7 +4,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System.Collections.Generic;
     using System.Drawing.Printing;
     using System.Resources;
-    using System.Windows.Forms;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;

@@ -3,13 +3,9 @@ using PRIRONOR.Certificates.PrintoutCommon;
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Design;
-    using Stimulsoft.Report.CrossTab;
     using Stimulsoft.Report.Dictionary;
-    using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+    using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
 
 
     public partial class EpSummaryOfResultsPrintout : StiReport

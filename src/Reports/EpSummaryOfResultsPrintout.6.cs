@@ -1,10 +1,8 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
-    using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+    using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
     using PRIRONOR.Certificates.EP.Printout.Reports;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Print;
     using System;

@@ -1,27 +1,5 @@
 using AutoMapper;
-using CS.CommonControls.Helpers;
-using CS.Core.Application.Files;
-using PRIRONOR.CastleWindsor;
-using PRIRONOR.CastleWindsor.Installers;
-using PRIRONOR.Certificates.Common.Report;
-using PRIRONOR.Certificates.EP.Printout.Contracts.Persistence;
-using PRIRONOR.Certificates.EP.Printout.Model.EP;
-using PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
-using PRIRONOR.Certificates.EP.Printout.View;
-using PRIRONOR.Certificates.Printout.View;
-using PRIRONOR.Certificates.Printout.View.Common.Footer;
-using PRIRONOR.Certificates.Printout.View.Common.Header;
-using PRIRONOR.Certificates.Printout.View.Common.Statements;
-using PRIRONOR.ISFS.Drawings.Contracts.Persistence;
-using PRIRONOR.ISFS.Drawings.Models.Drawings;
-using PRIRONOR.ISFS.Drawings.Models.Venues;
-using PRIRONOR.ISFS.ISR.Certificates.Contracts;
-using PRIRONOR.ISFS.ISR.Certificates.Models;
-using PRIRONOR.ISFS.ISR.Certificates.Models.Reference;
-using PRIRONOR.TD.Contracts;
-using PRIRONOR.TD.Mapping.Modules;
-using PRIRONOR.TypeMapping.ValueResolvers;
-using PdfSharp.Pdf;
+using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
 using PdfSharp.Pdf.IO;
 using System.CodeDom.Compiler;
 

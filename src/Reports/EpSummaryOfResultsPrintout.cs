@@ -7,7 +7,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
 	using Stimulsoft.Report.Components;
 	using Stimulsoft.Report.Dictionary;
 	using Stimulsoft.Report.Print;
-	using Stimulsoft.Report.Dialogs;
 	
 	public partial class EpSummaryOfResultsPrintout : StiReport
 	{

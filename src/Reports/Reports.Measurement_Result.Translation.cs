@@ -7,12 +7,8 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System.Drawing.Printing;
     using System.Collections.Generic;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Check;
     using System.Runtime.CompilerServices;
 
 

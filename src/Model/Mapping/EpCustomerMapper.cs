@@ -4,9 +4,7 @@ using PRIRONOR.Certificates.Contract.EP.Models.Settings;
 using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.Certificates.EP.Storage.Models;
-using PRIRONOR.Certificates.Extensions;
 using PRIRONOR.CertificatePrintouts.Contract;
-using PRIRONOR.TD.Contracts.Presenter;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 
 namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping

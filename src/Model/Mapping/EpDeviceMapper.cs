@@ -6,9 +6,7 @@ using PRIRONOR.Certificates.Contract.EP.Models;
 using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.Certificates.EP.Storage.Models;
-using PRIRONOR.Certificates.Extensions;
 using PRIRONOR.CertificatePrintouts.Contract;
-using PRIRONOR.TD.Contracts.Presenter;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 
 namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
@@ -47,7 +45,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                 TerminalSerialNumber = terminal?.SerialNo.NullToNa(translation) ?? na,
                 TerminalModel = terminal?.Model.NullToNa(translation) ?? na,
                 TerminalAssetNumber = terminal?.AssetNo.NullToNa(translation) ?? na,
-                Ranges = device.Ranges.ToArray().ConvertAll(range => MapRange(range, duom))
+                Ranges = System.Array.ConvertAll(device.Ranges.ToArray(), range => MapRange(range, duom))
             };
             return epDevice;
         }

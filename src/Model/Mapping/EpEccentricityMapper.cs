@@ -6,10 +6,8 @@ using PRIRONOR.Certificates.Contract.EP.Models;
 using PRIRONOR.Certificates.Contract.EP.Models.Settings;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.Certificates.EP.Storage.Models;
-using PRIRONOR.Certificates.Extensions;
 using PRIRONOR.Certificates.Graphs;
 using PRIRONOR.CertificatePrintouts.Contract;
-using PRIRONOR.TD.Contracts.Presenter;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 using PRIRONOR.ISFS.Drawings.Contracts;
 using PRIRONOR.ISFS.Drawings.Contracts.Input;
@@ -19,8 +17,6 @@ using System;
 using System.Drawing;
 using PRIRONOR.ISFS.Reporting.Graphs.Eccentricity;
 using PRIRONOR.ISFS.Drawings.Contracts.Output;
-using PRIRONOR.ISFS.Reporting.Graphs.Eccentricity.DrawingObjects.KE;
-using PRIRONOR.Certificates.Graphs.Model.Base;
 
 namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 {
@@ -130,7 +126,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 
             // No eccentricity data means no graph, and both platter images on the section stay
             // null.
-            if (eccentricityData.IsNullOrEmpty())
+            if (eccentricityData == null || eccentricityData.Count == 0)
                 return null;
 
             //The point is if you have port and platter as found and left. You get graph on both tests.

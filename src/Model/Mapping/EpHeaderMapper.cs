@@ -1,7 +1,6 @@
 using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.CertificatePrintouts.Contract;
-using PRIRONOR.TD.Contracts.Presenter;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 using PRIRONOR.ISFS.Drawings.Contracts;
 using PRIRONOR.ISFS.Drawings.Contracts.Input;

@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PRIRONOR.Certificates.Common.Utils;
-using PRIRONOR.Certificates.EP.Printout.Data;
 using PRIRONOR.Certificates.EP.Printout.Services;
-using PRIRONOR.Certificates.EP.Storage.Contracts;
 using PRIRONOR.Certificates.EP.Storage.Models;
 using PRIRONOR.Certificates.EP.Storage.Models.Common;
-using PRIRONOR.Certificates.EP.Storage.Models.Procedures;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 using PRIRONOR.CertificatePrintouts.Contract;
-using PRIRONOR.CertificatePrintouts.Contract.Certificates;
 
 namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 {

@@ -2,7 +2,6 @@ using AutoMapper;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 using PRIRONOR.CertificatePrintouts.Contract;
-using PRIRONOR.TD.Contracts.Presenter;
 
 namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 {

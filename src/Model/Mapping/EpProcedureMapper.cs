@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PRIRONOR.CertificatePrintouts.Contract;
-using PRIRONOR.Certificates.EP.Printout.Model.Measurements;
+using PRIRONOR.Certificates.Contract.EP.Models.Settings;
 using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.Certificates.EP.Printout.Services.SettingsProvider;

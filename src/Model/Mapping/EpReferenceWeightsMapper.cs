@@ -3,7 +3,6 @@ using PRIRONOR.CertificatePrintouts.Contract;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 using PRIRONOR.Certificates.Shared;
-using PRIRONOR.Certificates.EP.Printout.Model.Measurements;
 using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 
 namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping

@@ -9,7 +9,6 @@ using PRIRONOR.Certificates.EP.Storage.Models;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 using PRIRONOR.Certificates.Shared;
 using PRIRONOR.Certificates.Shared.Domain.General;
-using PRIRONOR.Certificates.EP.Printout.Model.Measurements;
 using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 
 namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping

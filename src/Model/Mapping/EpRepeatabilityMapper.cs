@@ -8,13 +8,10 @@ using PRIRONOR.Certificates.EP.Printout.Data;
 using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.Certificates.EP.Printout.Services.Impl;
-using PRIRONOR.Certificates.EP.Storage.Contracts;
 using PRIRONOR.Certificates.EP.Storage.Models;
 using PRIRONOR.Certificates.EP.Storage.Models.Common;
-using PRIRONOR.Certificates.EP.Storage.Models.Procedures;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
 using PRIRONOR.CertificatePrintouts.Contract;
-using PRIRONOR.CertificatePrintouts.Contract.Certificates;
 using PRIRONOR.ISFS.Drawings.Contracts.Output;
 using PRIRONOR.ISFS.Reporting.Graphs;
 

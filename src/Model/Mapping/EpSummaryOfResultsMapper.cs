@@ -116,16 +116,16 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
             // Any point not performed, or a null list, makes the whole linearity test
             // NotPerformed, even if another point failed. An empty list falls through and gives
             // Passed.
-            if (linearityTestPoints == null || linearityTestPoints.Any(point => point.PointResult == TestResult.NotPerformed))
+            if (linearityTestPoints == null || linearityTestPoints.Any(point => point.PointResult == TestResult.NotDefined))
             {
-                return TestResult.NotPerformed;
+                return TestResult.NotDefined;
             }
 
             // One failed point fails the test. For example, results Passed, Failed, Passed give
             // Failed.
-            return linearityTestPoints.All(point => point.PointResult != TestResult.Failed)
-                ? TestResult.Passed
-                : TestResult.Failed;
+            return linearityTestPoints.All(point => point.PointResult != TestResult.Fail)
+                ? TestResult.Pass
+                : TestResult.Fail;
         }
     }
 }

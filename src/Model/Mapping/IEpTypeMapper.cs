@@ -10,6 +10,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
     /// </summary>
     public interface IEpTypeMapper
     {
-        TResult Map<TResult>(ModelMappingContext<EpServiceDocument, Translation, IAdditionalData, IPrintoutUserIdentity> mappingContext);
+        TResult Map<TResult>(ModelMappingContext<EpServiceDocument, Translation.Translation, IAdditionalData, IPrintoutUserIdentity> mappingContext);
     }
 }

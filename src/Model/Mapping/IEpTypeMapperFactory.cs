@@ -20,6 +20,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
     /// </summary>
     public interface IEpTypeMapper<out TResult>
     {
-        TResult Map(ModelMappingContext<EpServiceDocument, Translation, IAdditionalData, IPrintoutUserIdentity> mappingContext);
+        TResult Map(ModelMappingContext<EpServiceDocument, Translation.Translation, IAdditionalData, IPrintoutUserIdentity> mappingContext);
     }
 }

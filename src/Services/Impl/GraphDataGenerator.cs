@@ -5,14 +5,10 @@ using PRIRONOR.Certificates.Common.Constants;
 using PRIRONOR.Certificates.Common.DataModels;
 using PRIRONOR.Certificates.Common.Utils;
 using PRIRONOR.Certificates.EP.Printout.Builder;
-using PRIRONOR.Certificates.EP.Printout.Exceptions;
-using PRIRONOR.Certificates.EP.Printout.IntegrationModels;
 using PRIRONOR.Certificates.EP.Printout.Services.SettingsProvider;
 using PRIRONOR.Certificates.EP.Storage.Models;
 using PRIRONOR.Certificates.PrintoutCommon.InputModel;
 using PRIRONOR.Certificates.PrintoutCommon.Mapping;
-using PRIRONOR.Certificates.PrintoutCommon.Services;
-using PRIRONOR.Certificates.PrintoutCommon.Services.Printout.SettingsProvider;
 using PRIRONOR.Certificates.Shared;
 using PRIRONOR.Certificates.Shared.Domain.General;
 using PRIRONOR.ISFS.Drawings.Contracts.Input;
@@ -241,7 +237,7 @@ public class GraphDataGenerator : IGraphDataGenerator
     private static decimal ConvertToReadabilityScale(WeighingDevice device, decimal value, decimal loadValue)
     {
         // See C_197
-        var readability = device.GetReadability(loadValue);
+        var readability = device.GetReadability(loadValue, 0);
         var valueDividedByReadability = value / readability;
         return valueDividedByReadability; 
     }

@@ -17,19 +17,19 @@ public class EpPrintoutDataSettingsProvider : IEpPrintoutDataSettingsProvider
 
     public byte[] GetSignatureImage(IPrintoutUserIdentity userIdentity)
     {
-        return _epPrintoutDataSettingsProvider.GetSettingValue<byte[]>("UserDetails", "SignatureFile", userIdentity);
+        return Utils.SettingsProvider.GetSettingValue<byte[]>(_epPrintoutDataSettingsProvider, "UserDetails", "SignatureFile", userIdentity);
     }
 
     public bool IsDirectTechnician(IPrintoutUserIdentity userIdentity)
     {
         // Only a stored value of exactly 1 counts; a missing value or any other number gives
         // false.
-        return _epPrintoutDataSettingsProvider.GetSettingValue<int?>("UserDetails", "IsDirectTechnician", userIdentity) == 1;
+        return Utils.SettingsProvider.GetSettingValue<int?>(_epPrintoutDataSettingsProvider, "UserDetails", "IsDirectTechnician", userIdentity) == 1;
     }
 
     public bool DisplayDigitGroupSeparators(IPrintoutUserIdentity userIdentity)
     {
         // Off unless the setting is present and true.
-        return _epPrintoutDataSettingsProvider.GetSettingValue<bool?>("ACC Settings", "Setting48", userIdentity) ?? false;
+        return Utils.SettingsProvider.GetSettingValue<bool?>(_epPrintoutDataSettingsProvider, "ACC Settings", "Setting48", userIdentity) ?? false;
     }
 }

@@ -1,0 +1,197 @@
+// Stands in for Stimulsoft Reports.Net (engine not rebuilt: no layout, fonts, pixels) - StiReport rendering: walks pages and components in order and keeps the printed texts, one line each.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Net;
+using System.Text.RegularExpressions;
+using Stimulsoft.Report.Components;
+
+namespace Stimulsoft.Report
+{
+    public partial class StiReport
+    {
+        private readonly List<(int Page, int Line, StiSimpleText Text)> storedTexts = new List<(int, int, StiSimpleText)>();
+
+        public event EventHandler EndRender;
+
+        public bool IsRendered { get; private set; }
+
+        // The rendered text lines, per rendered page.
+        public List<List<string>> RenderedPages { get; } = new List<List<string>>();
+
+        public int PageNumber { get; internal set; }
+
+        public int TotalPageCount { get; private set; }
+
+        public void Render()
+        {
+            Render(true);
+        }
+
+        public void Render(bool showProgress)
+        {
+            RenderedPages.Clear();
+            storedTexts.Clear();
+            TotalPageCount = Pages.Count;
+            foreach (var page in Pages)
+            {
+                if (!Prepare(page))
+                {
+                    continue;
+                }
+                RenderedPages.Add(new List<string>());
+                PageNumber = RenderedPages.Count;
+                RenderChildren(page);
+            }
+            TotalPageCount = RenderedPages.Count;
+            IsRendered = true;
+            EndRender?.Invoke(this, EventArgs.Empty);
+        }
+
+        // Every component of every page, recursively.
+        public StiComponentsCollection GetComponents()
+        {
+            var all = new StiComponentsCollection();
+            foreach (var page in Pages)
+            {
+                Collect(page, all);
+            }
+            return all;
+        }
+
+        private static void Collect(StiContainer container, StiComponentsCollection all)
+        {
+            foreach (var component in container.Components)
+            {
+                all.Add(component);
+                if (component is StiContainer inner)
+                {
+                    Collect(inner, all);
+                }
+            }
+        }
+
+        // Runs BeforePrint and tells whether the component prints; the designed Enabled value is kept for the next print.
+        private static bool Prepare(StiComponent component)
+        {
+            var designed = component.Enabled;
+            component.InvokeBeforePrint();
+            var enabled = component.Enabled;
+            component.Enabled = designed;
+            return enabled;
+        }
+
+        private void RenderChildren(StiContainer container)
+        {
+            foreach (var component in container.Components)
+            {
+                RenderComponent(component);
+            }
+        }
+
+        private void RenderComponent(StiComponent component)
+        {
+            if (component is StiDataBand band && !string.IsNullOrEmpty(band.DataSourceName))
+            {
+                var source = GetSource(band.DataSourceName);
+                var saved = source.Position;
+                var count = source.Count;
+                for (var i = 0; i < count; i++)
+                {
+                    SetPosition(source, i);
+                    if (Prepare(band))
+                    {
+                        RenderChildren(band);
+                    }
+                }
+                SetPosition(source, saved);
+                return;
+            }
+            if (!Prepare(component))
+            {
+                return;
+            }
+            var lines = RenderedPages[RenderedPages.Count - 1];
+            switch (component)
+            {
+                case StiContainer container:
+                    RenderChildren(container);
+                    break;
+                case StiSimpleText text:
+                    var e = text.InvokeGetValue();
+                    if (e.StoreToPrinted)
+                    {
+                        storedTexts.Add((RenderedPages.Count - 1, lines.Count, text));
+                    }
+                    lines.Add(OneLine(text, e.Value));
+                    break;
+                case StiImage image:
+                    var size = ImageSize(image);
+                    if (size != null)
+                    {
+                        lines.Add("[image " + image.Name + ": " + size.Value.Width + "x" + size.Value.Height + "]");
+                    }
+                    break;
+                case StiSubReport subReport when subReport.AttachedReport != null:
+                    if (!subReport.AttachedReport.IsRendered)
+                    {
+                        subReport.AttachedReport.Render();
+                    }
+                    foreach (var page in subReport.AttachedReport.RenderedPages)
+                    {
+                        lines.AddRange(page);
+                    }
+                    break;
+            }
+        }
+
+        private static string OneLine(StiSimpleText text, string value)
+        {
+            value = value ?? "";
+            if (text.AllowHtmlTags)
+            {
+                value = Regex.Replace(value, @"<br\s*/?>", " ", RegexOptions.IgnoreCase);
+                value = WebUtility.HtmlDecode(Regex.Replace(value, "<[^>]*>", ""));
+            }
+            return Regex.Replace(value, @"\s*[\r\n]+\s*", " ").Trim();
+        }
+
+        // The image of the DataColumn ("Source.Column") or ImageBytes: a Bitmap, or the PNG header of a byte[].
+        private Size? ImageSize(StiImage image)
+        {
+            object value = image.ImageBytes;
+            if (!string.IsNullOrEmpty(image.DataColumn))
+            {
+                var dot = image.DataColumn.IndexOf('.');
+                value = GetSource(image.DataColumn.Substring(0, dot))[image.DataColumn.Substring(dot + 1)] ?? value;
+            }
+            if (value is Image picture)
+            {
+                return picture.Size;
+            }
+            if (value is byte[] png && png.Length >= 24 && png[0] == 0x89 && png[1] == (byte)'P' && png[2] == (byte)'N' && png[3] == (byte)'G')
+            {
+                return new Size(BigEndian(png, 16), BigEndian(png, 20));
+            }
+            return null;
+        }
+
+        private static int BigEndian(byte[] bytes, int offset)
+        {
+            return (bytes[offset] << 24) | (bytes[offset + 1] << 16) | (bytes[offset + 2] << 8) | bytes[offset + 3];
+        }
+
+        // Recomputes the stored texts that have a SetText function, page by page.
+        internal void ProcessStoredTexts()
+        {
+            foreach (var (page, line, text) in storedTexts)
+            {
+                if (text.EndRenderGetValue != null)
+                {
+                    PageNumber = page + 1;
+                    RenderedPages[page][line] = OneLine(text, text.EndRenderGetValue(text));
+                }
+            }
+        }
+    }
+}
