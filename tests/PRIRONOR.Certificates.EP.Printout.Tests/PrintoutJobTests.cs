@@ -43,11 +43,11 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
             string[] inReportOrder =
             {
                 "Certificate of Calibration - European Pharmacopoeia", "EP-2025-000187", // header
-                "Form number: EP-F-001 Rev. 3", "Page 1 of", // footer
                 "Customer", "Helvetia Pharma AG, Quality Control Laboratory", "SO-4500123456",
                 "Device", "B412345678", "220 g", "0.0001 g",
                 "Procedure", "European Pharmacopoeia 2.1.7 Balances for analytical purposes", "Marco Rossi",
-                "Summary results", "Repeatability 10 g with tare",
+                "Form number: EP-F-001 Rev. 3", "Page 1 of 2", // footer
+                "EP-2025-000187", "Summary results", "Repeatability 10 g with tare",
                 "Measurement results", "20.00003 g", "Glass beaker 100 mL", "[image Image3: 1280x1280]",
                 "Eccentricity", "Test load: 100.0000 g", "[image Image7: 588x588]",
                 "Linearity", "150.00008 g",
@@ -55,6 +55,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
                 "Weight sets", "WS-E2-0147", "CAL-2024-09127",
                 "Remarks", "Balance cleaned and levelled before the as-found tests.",
                 "Internal adjustment performed after the as-found tests.", "The results relate only to the device calibrated.",
+                "Page 2 of 2",
             };
             var position = 0;
             foreach (var expected in inReportOrder)

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using Stimulsoft.Report.Components;
@@ -81,12 +82,37 @@ namespace Stimulsoft.Report
             return enabled;
         }
 
+        // Page footer bands print at the end of their page. A header or footer band prints with the
+        // data band it stands next to, and not when that band has no rows.
         private void RenderChildren(StiContainer container)
         {
-            foreach (var component in container.Components)
+            var components = container.Components.Where(c => !(c is StiPageFooterBand))
+                .Concat(container.Components.OfType<StiPageFooterBand>()).ToList();
+            for (var i = 0; i < components.Count; i++)
             {
-                RenderComponent(component);
+                var owner = components[i] is StiHeaderBand ? NearestDataBand(components, i, 1)
+                    : components[i] is StiFooterBand ? NearestDataBand(components, i, -1) : null;
+                if (owner == null || string.IsNullOrEmpty(owner.DataSourceName) || GetSource(owner.DataSourceName).Count > 0)
+                {
+                    RenderComponent(components[i]);
+                }
             }
+        }
+
+        private static StiDataBand NearestDataBand(List<StiComponent> components, int index, int step)
+        {
+            for (var i = index + step; i >= 0 && i < components.Count; i += step)
+            {
+                if (components[i] is StiDataBand band)
+                {
+                    return band;
+                }
+                if (!(components[i] is StiHeaderBand || components[i] is StiFooterBand))
+                {
+                    return null;
+                }
+            }
+            return null;
         }
 
         private void RenderComponent(StiComponent component)
