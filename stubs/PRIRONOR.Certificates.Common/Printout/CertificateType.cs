@@ -4,8 +4,7 @@ namespace PRIRONOR.Certificates.PrintoutCommon
 {
     public enum CertificateFamily
     {
-        Ep,
-        Acc
+        Ep
     }
 
     public interface ICertificateType

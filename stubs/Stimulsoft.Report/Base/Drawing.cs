@@ -18,11 +18,11 @@ namespace Stimulsoft.Base.Drawing
 
     public enum StiPenStyle { Solid }
 
-    public enum StiVertAlignment { Top, Center, Bottom }
+    public enum StiVertAlignment { Center, Bottom }
 
-    public enum StiTextHorAlignment { Left, Center, Right, Width }
+    public enum StiTextHorAlignment { Center }
 
-    public enum StiHorAlignment { Left, Center, Right }
+    public enum StiHorAlignment { Right }
 
     public enum StiCapStyle { None }
 

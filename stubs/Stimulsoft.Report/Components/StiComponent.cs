@@ -20,7 +20,7 @@ namespace Stimulsoft.Report.Components
         StiBrush TextBrush { get; set; }
     }
 
-    public enum StiDockStyle { None, Left, Right, Top, Bottom, Fill }
+    public enum StiDockStyle { Fill }
 
     public class StiComponent : IStiBorder, IStiBrush
     {

@@ -8,9 +8,9 @@ namespace Stimulsoft.Report.Components
 {
     public delegate string StiGetValue(StiComponent sender);
 
-    public enum StiTextQuality { Standard, Typographic, Wysiwyg }
+    public enum StiTextQuality { Typographic }
 
-    public enum StiSystemTextType { None, Expression, DataColumn, Totals, SystemVariables }
+    public enum StiSystemTextType { Expression }
 
     public enum StiConditionPermissions { All }
 

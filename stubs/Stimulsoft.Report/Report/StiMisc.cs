@@ -7,9 +7,9 @@ namespace Stimulsoft.Report
 {
     public enum StiExportFormat { Pdf }
 
-    public enum StiReportUnitType { Centimeters, HundredthsOfInch, Inches, Millimeters }
+    public enum StiReportUnitType { Millimeters }
 
-    public enum StiReportLanguageType { CSharp, VB }
+    public enum StiReportLanguageType { CSharp }
 
     public class StiBaseStyle
     {
@@ -36,7 +36,7 @@ namespace Stimulsoft.Report
 
 namespace Stimulsoft.Report.Engine
 {
-    public enum StiEngineVersion { EngineV1, EngineV2 }
+    public enum StiEngineVersion { EngineV2 }
 }
 
 namespace Stimulsoft.Report.Print

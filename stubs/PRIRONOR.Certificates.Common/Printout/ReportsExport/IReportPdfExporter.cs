@@ -1,6 +1,5 @@
 // Stands in for the maker's PRIRONOR.Certificates.PrintoutCommon.ReportsExport.IReportPdfExporter and its
 // implementation: reports exported to PDF and merged into one document with PDFsharp.
-using System;
 using System.Collections.Generic;
 using System.IO;
 using PdfSharp.Pdf;
@@ -12,17 +11,17 @@ namespace PRIRONOR.Certificates.PrintoutCommon.ReportsExport
     public interface IReportPdfExporter
     {
         void ExportAndMerge(Stream output, IEnumerable<StiReport> reports, PdfMetadata metadata,
-            Action<PdfDocument> beforeSave);
+            object exportSettings);
     }
 
     public class ReportPdfExporter : IReportPdfExporter
     {
         /// <summary>
         /// The pages of every report in order, the metadata in the document information, saved to
-        /// output (which stays open); beforeSave, when given, sees the merged document last.
+        /// output (which stays open). No export settings are read.
         /// </summary>
         public void ExportAndMerge(Stream output, IEnumerable<StiReport> reports, PdfMetadata metadata,
-            Action<PdfDocument> beforeSave)
+            object exportSettings)
         {
             using (var merged = new PdfDocument())
             {
@@ -45,7 +44,6 @@ namespace PRIRONOR.Certificates.PrintoutCommon.ReportsExport
                 merged.Info.Subject = metadata.Subject;
                 merged.Info.Keywords = metadata.Keywords;
 
-                beforeSave?.Invoke(merged);
                 merged.Save(output, false);
             }
         }
