@@ -56,15 +56,15 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
         }
 
         /// <summary>
-        /// Prints a sample certificate to a PDF file and returns the PDF's text.
+        /// Prints a certificate file to a PDF file and returns the PDF's text.
         /// </summary>
-        public static string PrintToText(string sample, string code, InMemoryPrintoutDataSettingsProvider settings = null)
+        public static string PrintToText(string certificatePath, string code, InMemoryPrintoutDataSettingsProvider settings = null)
         {
             var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
             try
             {
                 using (var container = CreateContainer(settings))
-                using (var certificate = File.OpenRead(Sample(sample)))
+                using (var certificate = File.OpenRead(certificatePath))
                 using (var output = new FileStream(pdf, FileMode.Create, FileAccess.ReadWrite))
                 {
                     container.Resolve<ICertificatePrintoutGenerator>().GeneratePrintout(Request(certificate, output, code));

@@ -72,7 +72,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
         [InlineData("ep-certificate.xml", "PHARMA", "European Pharmacopoeia", "European Pharmacopoeia 2.1.7")]
         public void OtherRegisteredCodes_PrintTitleAndReferenceDocumentOfTheCertificate(string sample, string code, string title, string referenceDocument)
         {
-            var text = Host.PrintToText(sample, code);
+            var text = Host.PrintToText(Host.Sample(sample), code);
 
             Assert.Contains("Certificate of Calibration - " + title, text);
             Assert.Contains(referenceDocument, text);
@@ -158,7 +158,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
             settings.Set("UserDetails", "IsDirectTechnician", "1");
             settings.Set("ACC Settings", "Setting48", true);
 
-            var text = Host.PrintToText("ep-certificate.xml", "EP", settings);
+            var text = Host.PrintToText(Host.Sample("ep-certificate.xml"), "EP", settings);
             using var container = Host.CreateContainer(settings);
             var provider = container.Resolve<IEpPrintoutDataSettingsProvider>();
 

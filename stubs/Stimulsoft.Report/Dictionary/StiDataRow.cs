@@ -45,8 +45,7 @@ namespace Stimulsoft.Report.Dictionary
 
         public StiDataRow GetParentData(string relationName)
         {
-            var parent = source?.Report?.GetParentSource(source, relationName);
-            return parent == null ? new StiDataRow(null, null, -1) : parent.CurrentRow();
+            return source == null ? new StiDataRow(null, null, -1) : source.GetParentData(relationName);
         }
 
         // A column of a row object: _Current is the object itself, Data the value of a string/number row, else its public property.

@@ -28,21 +28,7 @@ namespace Stimulsoft.Report.Dictionary
 
         public int Count => Rows().Count;
 
-        public object this[string column]
-        {
-            get
-            {
-                if (column == "_ID")
-                {
-                    return Count > 0 ? Position : null;
-                }
-                if (column == "_parentID")
-                {
-                    return ParentPosition();
-                }
-                return StiDataRow.ReadColumn(CurrentObject(), column);
-            }
-        }
+        public object this[string column] => CurrentRow()[column];
 
         public StiDataRow GetParentData(string relationName)
         {
@@ -57,13 +43,8 @@ namespace Stimulsoft.Report.Dictionary
 
         internal StiDataRow CurrentRow()
         {
-            return Position < Count ? new StiDataRow(this, CurrentObject(), Position) : new StiDataRow(this, null, -1);
-        }
-
-        internal object CurrentObject()
-        {
             var rows = Rows();
-            return Position < rows.Count ? rows[Position] : null;
+            return Position < rows.Count ? new StiDataRow(this, rows[Position], Position) : new StiDataRow(this, null, -1);
         }
 
         internal object ParentPosition()

@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Engine;
@@ -104,7 +105,7 @@ namespace Stimulsoft.Report
         {
             if (!registeredData.TryGetValue(source.Name, out var value))
             {
-                value = TrySplit(source.Name, out var parent, out var property) ? StiDataRow.ReadColumn(GetSource(parent).CurrentObject(), property) : null;
+                value = TrySplit(source.Name, out var parent, out var property) ? GetSource(parent)[property] : null;
             }
             var rows = new List<object>();
             if (value == null || value is DBNull)
@@ -165,16 +166,9 @@ namespace Stimulsoft.Report
         {
             source.Position = position;
             var prefix = source.Name + "_";
-            foreach (var other in DataSources)
+            foreach (var other in DataSources.Concat(hiddenSources.Values))
             {
                 if (other.Name != null && other.Name.StartsWith(prefix, StringComparison.Ordinal))
-                {
-                    other.Position = 0;
-                }
-            }
-            foreach (var other in hiddenSources.Values)
-            {
-                if (other.Name.StartsWith(prefix, StringComparison.Ordinal))
                 {
                     other.Position = 0;
                 }
