@@ -196,5 +196,31 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
             Assert.Null(icons.GetResultIcon(IndicationResult.EmptyResult, false));
             Assert.Throws<Exception>(() => container.Resolve<IPlatterService>().GetPlatterImage("hexagon"));
         }
+
+        [Fact]
+        public void EpPrintout_ShowsTheFailedIconForTheFailedLinearityResults_AndThePassedOneElsewhere()
+        {
+            var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()));
+            using var container = Host.CreateContainer();
+            using (var certificate = File.OpenRead(Host.Sample("ep-certificate.xml")))
+            using (var output = new FileStream(pdf, FileMode.Create, FileAccess.ReadWrite))
+            {
+                container.Resolve<ICertificatePrintoutGenerator>().GeneratePrintout(Host.Request(certificate, output));
+            }
+
+            Host.Run("pdfimages", $"-png \"{pdf}\" \"{folder.FullName}/image\"");
+            var icons = folder.GetFiles().OrderBy(f => f.Name).Select(f => new Bitmap(f.FullName)).Where(b => b.Width == 16)
+                .Select(b => b.GetPixel(8, 8).ToArgb()).ToList();
+            folder.Delete(true);
+            File.Delete(pdf);
+
+            var images = container.Resolve<IImageService>();
+            using var failed = new Bitmap(new MemoryStream(images.GetImageData(EpPrintoutImage.TestResultFailed)));
+            using var passed = new Bitmap(new MemoryStream(images.GetImageData(EpPrintoutImage.TestResultPassed)));
+            // The summary's as-found linearity and as-found linearity point 5 fail; every other result passes.
+            Assert.Equal(2, icons.Count(c => c == failed.GetPixel(8, 8).ToArgb()));
+            Assert.Equal(icons.Count - 2, icons.Count(c => c == passed.GetPixel(8, 8).ToArgb()));
+        }
     }
 }

@@ -1,4 +1,5 @@
-// Stands in for Stimulsoft Reports.Net (engine not rebuilt: no layout, fonts, pixels) - StiReport export: writes the rendered lines as a plain PDF through PDFsharp, one text line each, page by page.
+// Stands in for Stimulsoft Reports.Net (engine not rebuilt: no layout, fonts, pixels) - StiReport export: writes the rendered lines as a plain PDF through PDFsharp, one text line each, page by page, each image's picture under its line.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using PdfSharp.Drawing;
@@ -34,22 +35,31 @@ namespace Stimulsoft.Report
                 var graphics = XGraphics.FromPdfPage(page);
                 var width = page.Width.Point - 2 * PdfMargin;
                 var y = PdfMargin;
-                foreach (var line in lines)
+                foreach (var (line, picture) in lines)
                 {
                     foreach (var part in Wrap(graphics, font, line, width))
                     {
                         if (y + PdfLineHeight > page.Height.Point - PdfMargin)
                         {
-                            graphics.Dispose();
-                            page = document.AddPage();
-                            graphics = XGraphics.FromPdfPage(page);
-                            y = PdfMargin;
+                            NewPage(document, ref page, ref graphics, ref y);
                         }
                         if (part.Length > 0)
                         {
                             graphics.DrawString(part, font, XBrushes.Black, new XRect(PdfMargin, y, width, PdfLineHeight), XStringFormats.TopLeft);
                         }
                         y += PdfLineHeight;
+                    }
+                    if (picture != null)
+                    {
+                        // Scaled down, in proportion, to the printable width (and height of a page).
+                        var image = XImage.FromStream(new MemoryStream(picture));
+                        var scale = Math.Min(1, Math.Min(width / image.PointWidth, (page.Height.Point - 2 * PdfMargin) / image.PointHeight));
+                        if (y + image.PointHeight * scale > page.Height.Point - PdfMargin)
+                        {
+                            NewPage(document, ref page, ref graphics, ref y);
+                        }
+                        graphics.DrawImage(image, PdfMargin, y, image.PointWidth * scale, image.PointHeight * scale);
+                        y += image.PointHeight * scale;
                     }
                 }
                 graphics.Dispose();
@@ -59,6 +69,14 @@ namespace Stimulsoft.Report
                 document.AddPage();
             }
             document.Save(stream, false);
+        }
+
+        private static void NewPage(PdfDocument document, ref PdfPage page, ref XGraphics graphics, ref double y)
+        {
+            graphics.Dispose();
+            page = document.AddPage();
+            graphics = XGraphics.FromPdfPage(page);
+            y = PdfMargin;
         }
 
         // Splits a line at spaces (and inside over-long words) so that each part fits the width.

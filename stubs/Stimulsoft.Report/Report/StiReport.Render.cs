@@ -1,7 +1,9 @@
-// Stands in for Stimulsoft Reports.Net (engine not rebuilt: no layout, fonts, pixels) - StiReport rendering: walks pages and components in order and keeps the printed texts, one line each.
+// Stands in for Stimulsoft Reports.Net (engine not rebuilt: no layout, fonts, pixels) - StiReport rendering: walks pages and components in order and keeps the printed texts, one line each, and each image's picture with its line.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -17,8 +19,8 @@ namespace Stimulsoft.Report
 
         public bool IsRendered { get; private set; }
 
-        // The rendered text lines, per rendered page.
-        public List<List<string>> RenderedPages { get; } = new List<List<string>>();
+        // The rendered text lines, per rendered page; an image's line holds its picture as PNG.
+        public List<List<(string Text, byte[] Picture)>> RenderedPages { get; } = new List<List<(string Text, byte[] Picture)>>();
 
         public int PageNumber { get; internal set; }
 
@@ -40,7 +42,7 @@ namespace Stimulsoft.Report
                 {
                     continue;
                 }
-                RenderedPages.Add(new List<string>());
+                RenderedPages.Add(new List<(string Text, byte[] Picture)>());
                 PageNumber = RenderedPages.Count;
                 RenderChildren(page);
             }
@@ -149,13 +151,13 @@ namespace Stimulsoft.Report
                     {
                         storedTexts.Add((RenderedPages.Count - 1, lines.Count, text));
                     }
-                    lines.Add(OneLine(text, e.Value));
+                    lines.Add((OneLine(text, e.Value), null));
                     break;
                 case StiImage image:
-                    var size = ImageSize(image);
-                    if (size != null)
+                    var png = ImagePng(image);
+                    if (png != null)
                     {
-                        lines.Add("[image " + image.Name + ": " + size.Value.Width + "x" + size.Value.Height + "]");
+                        lines.Add(("[image " + image.Name + ": " + BigEndian(png, 16) + "x" + BigEndian(png, 20) + "]", png));
                     }
                     break;
                 case StiSubReport subReport when subReport.AttachedReport != null:
@@ -182,8 +184,8 @@ namespace Stimulsoft.Report
             return Regex.Replace(value, @"\s*[\r\n]+\s*", " ").Trim();
         }
 
-        // The image of the DataColumn ("Source.Column") or ImageBytes: a Bitmap, or the PNG header of a byte[].
-        private Size? ImageSize(StiImage image)
+        // The image of the DataColumn ("Source.Column") or ImageBytes as PNG: a Bitmap saved as PNG, or a byte[] that is a PNG.
+        private byte[] ImagePng(StiImage image)
         {
             object value = image.ImageBytes;
             if (!string.IsNullOrEmpty(image.DataColumn))
@@ -193,11 +195,13 @@ namespace Stimulsoft.Report
             }
             if (value is Image picture)
             {
-                return picture.Size;
+                using var saved = new MemoryStream();
+                picture.Save(saved, ImageFormat.Png);
+                return saved.ToArray();
             }
             if (value is byte[] png && png.Length >= 24 && png[0] == 0x89 && png[1] == (byte)'P' && png[2] == (byte)'N' && png[3] == (byte)'G')
             {
-                return new Size(BigEndian(png, 16), BigEndian(png, 20));
+                return png;
             }
             return null;
         }
@@ -215,7 +219,7 @@ namespace Stimulsoft.Report
                 if (text.EndRenderGetValue != null)
                 {
                     PageNumber = page + 1;
-                    RenderedPages[page][line] = OneLine(text, text.EndRenderGetValue(text));
+                    RenderedPages[page][line] = (OneLine(text, text.EndRenderGetValue(text)), null);
                 }
             }
         }
