@@ -4,6 +4,7 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
     using System;
     using System.Collections.Generic;
+    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System.Drawing;
+using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;

@@ -2,6 +2,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
     using System.Drawing.Printing;
+    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;

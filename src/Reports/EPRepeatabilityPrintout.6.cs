@@ -4,6 +4,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System.Collections.Generic;
     using System.Drawing.Printing;
     using System.Resources;
+    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Engine;

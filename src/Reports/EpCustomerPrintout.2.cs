@@ -7,6 +7,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
 	using PRIRONOR.Certificates.EP.Printout.Model;
 	using PRIRONOR.CertificatePrintouts.Contract;
 	using PRIRONOR.Certificates.Shared;
+	using Stimulsoft.Base;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report;
 	using Stimulsoft.Report.Components;

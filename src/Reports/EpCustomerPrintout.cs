@@ -1,6 +1,7 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System;
+    using Stimulsoft.Base;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using System.Drawing;

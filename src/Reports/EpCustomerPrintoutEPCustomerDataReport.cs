@@ -1,3 +1,4 @@
+using Stimulsoft.Base;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;

@@ -105,18 +105,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports {
             this.Text28 = new Stimulsoft.Report.Components.StiText();
             this.Text28.Name = "Text28";
             this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
-            this.Text29 = new Stimulsoft.Report.Components.StiText();
-            this.Text29.Name = "Text29";
-            this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
-            this.Text30 = new Stimulsoft.Report.Components.StiText();
-            this.Text30.Name = "Text30";
-            this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
-            this.Text31 = new Stimulsoft.Report.Components.StiText();
-            this.Text31.Name = "Text31";
-            this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
-            this.Text32 = new Stimulsoft.Report.Components.StiText();
-            this.Text32.Name = "Text32";
-            this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
             this.Text33 = new Stimulsoft.Report.Components.StiText();
             this.Text33.Name = "Text33";
             this.Text33.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
@@ -198,14 +186,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports {
             this.Text27.Parent = this.DataBand1;
             this.Text28.Page = this.Page1;
             this.Text28.Parent = this.DataBand1;
-            this.Text29.Page = this.Page1;
-            this.Text29.Parent = this.DataBand1;
-            this.Text30.Page = this.Page1;
-            this.Text30.Parent = this.DataBand1;
-            this.Text31.Page = this.Page1;
-            this.Text31.Parent = this.DataBand1;
-            this.Text32.Page = this.Page1;
-            this.Text32.Parent = this.DataBand1;
             this.Text33.Page = this.Page1;
             this.Text33.Parent = this.DataBand1;
             this.Text34.Page = this.Page1;
@@ -255,10 +235,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports {
                         this.Text26,
                         this.Text27,
                         this.Text28,
-                        this.Text29,
-                        this.Text30,
-                        this.Text31,
-                        this.Text32,
                         this.Text33,
                         this.Text34,
                         this.Text35,

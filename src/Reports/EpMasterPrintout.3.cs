@@ -3,6 +3,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System.Resources;
     using static Model.Translation.Translation;
     using Stimulsoft.Base.Drawing;
+    using Stimulsoft.Base;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;

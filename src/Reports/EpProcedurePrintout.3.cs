@@ -1,4 +1,5 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
+    using Stimulsoft.Base;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;

@@ -2,6 +2,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System.ComponentModel;
     using System.Collections.Generic;
+    using Stimulsoft.Base;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;

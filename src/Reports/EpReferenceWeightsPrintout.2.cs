@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports {
+    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;

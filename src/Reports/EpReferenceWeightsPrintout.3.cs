@@ -1,4 +1,5 @@
 using Stimulsoft.Base.Drawing;
+using Stimulsoft.Base;
 using Stimulsoft.Report.Print;
 using System.Drawing.Printing;
 using System.Drawing.Design;

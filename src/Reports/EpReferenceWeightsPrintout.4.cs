@@ -3,9 +3,11 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
     using System.Drawing.Printing;
+    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Print;
+    using PdfSharp;
     using Stimulsoft.Report.Components;
 
     public partial class EpReferenceWeightsPrintout : StiReport

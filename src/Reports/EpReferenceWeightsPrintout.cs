@@ -16,6 +16,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Reports
     using PRIRONOR.Certificates.EP.Storage.Models.Common;
     using System.Drawing.Imaging;
     using System.Drawing.Drawing2D;
+    using Stimulsoft.Base;
     using Stimulsoft.Report.Print;
 
 

@@ -3,6 +3,7 @@ using PRIRONOR.Certificates.EP.Printout.Model.Translation;
 using PRIRONOR.Certificates.EP.Printout.Model;
 using PRIRONOR.CertificatePrintouts.Contract;
 using Stimulsoft.Base.Drawing;
+using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using System.Drawing.Printing;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;

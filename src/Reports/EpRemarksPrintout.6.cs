@@ -1,5 +1,6 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
+    using Stimulsoft.Base;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Print;

@@ -1,6 +1,7 @@
 namespace PRIRONOR.Certificates.EP.Printout.Reports
 {
     using System.Drawing.Printing;
+    using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;

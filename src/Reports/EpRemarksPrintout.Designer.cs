@@ -1,3 +1,4 @@
+using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 namespace PRIRONOR.Certificates.EP.Printout.Reports

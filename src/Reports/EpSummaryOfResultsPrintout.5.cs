@@ -1,7 +1,9 @@
+using Castle.DynamicProxy;
 using PRIRONOR.CertificatePrintouts.Contract;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
+using Stimulsoft.Base;
 
 
 namespace PRIRONOR.Certificates.EP.Printout.Reports

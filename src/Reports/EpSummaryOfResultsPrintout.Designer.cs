@@ -1,5 +1,8 @@
 using AutoMapper;
+using PRIRONOR.CastleWindsor;
 using static PRIRONOR.Certificates.EP.Printout.Model.Translation.Translation;
+using PRIRONOR.TD.Contracts;
+using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using System.CodeDom.Compiler;
 

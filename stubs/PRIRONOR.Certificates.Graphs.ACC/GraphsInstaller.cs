@@ -1,5 +1,5 @@
 // Stands in for the installer of the maker's PRIRONOR.Certificates.Graphs.ACC assembly: registers
-// the chart renderers as their IGraphGenerator<,> services.
+// the eccentricity chart renderer as its IGraphGenerator<,> service.
 using Castle.MicroKernel.Registration;
 using Castle.MicroKernel.SubSystems.Configuration;
 using Castle.Windsor;
@@ -7,8 +7,6 @@ using PRIRONOR.CastleWindsor.Extensions;
 using PRIRONOR.ISFS.Drawings.Contracts;
 using PRIRONOR.ISFS.Drawings.Contracts.Input;
 using PRIRONOR.ISFS.Drawings.Contracts.Output;
-using PRIRONOR.ISFS.Reporting.Graphs;
-using PRIRONOR.ISFS.Reporting.Graphs.Contracts.Repeatability;
 using PRIRONOR.ISFS.Reporting.Graphs.Eccentricity;
 
 namespace PRIRONOR.Certificates.Graphs
@@ -20,9 +18,6 @@ namespace PRIRONOR.Certificates.Graphs
             container.Register(
                 Component.For<IGraphGenerator<EccentricityGraphData, EccentricityGraph>>()
                     .ImplementedBy<EccentricityGraphGenerator>()
-                    .LifestyleSingleton(),
-                Component.For<IGraphGenerator<RepeatabilityGraphData, RepeatabilityGraph>>()
-                    .ImplementedBy<RepeatabilityGraphGenerator>()
                     .LifestyleSingleton());
         }
     }

@@ -65,6 +65,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
                 position = found + expected.Length;
             }
             Assert.DoesNotContain("directly employed", text);
+            Assert.DoesNotContain("Range type", text);
         }
 
         [Theory]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PRIRONOR.Certificates.Common.Utils;
+using PRIRONOR.Certificates.EP.Printout.Data;
 using PRIRONOR.Certificates.EP.Printout.Services;
 using PRIRONOR.Certificates.EP.Storage.Models;
 using PRIRONOR.Certificates.EP.Storage.Models.Common;

@@ -114,15 +114,15 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
         private static TestResult GetLinearityTestPointsResult(IReadOnlyCollection<LinearityTestPoint> linearityTestPoints)
         {
             // Any point not performed, or a null list, makes the whole linearity test
-            // NotPerformed, even if another point failed. An empty list falls through and gives
-            // Passed.
+            // NotDefined, even if another point failed. An empty list falls through and gives
+            // Pass.
             if (linearityTestPoints == null || linearityTestPoints.Any(point => point.PointResult == TestResult.NotDefined))
             {
                 return TestResult.NotDefined;
             }
 
-            // One failed point fails the test. For example, results Passed, Failed, Passed give
-            // Failed.
+            // One failed point fails the test. For example, results Pass, Fail, Pass give
+            // Fail.
             return linearityTestPoints.All(point => point.PointResult != TestResult.Fail)
                 ? TestResult.Pass
                 : TestResult.Fail;

@@ -1,12 +1,8 @@
-// Stands in for the maker's reports cache (PRIRONOR.Certificates.PrintoutCommon.ReportsCache): reports
-// kept by key for the sections of one printout. The package only creates it and hands it on.
-using System.Collections.Generic;
-using Stimulsoft.Report;
-
+// Stands in for the maker's reports cache (PRIRONOR.Certificates.PrintoutCommon.ReportsCache) of the
+// sections of one printout. The package only creates it and hands it on.
 namespace PRIRONOR.Certificates.PrintoutCommon.ReportsCache
 {
     public class PrintoutReportsCache
     {
-        public IDictionary<string, StiReport> Reports { get; } = new Dictionary<string, StiReport>();
     }
 }
