@@ -56,20 +56,29 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
         }
 
         /// <summary>
+        /// Prints a certificate file to a new PDF file and returns the file's path; the caller deletes it.
+        /// </summary>
+        public static string PrintToFile(string certificatePath, string code, InMemoryPrintoutDataSettingsProvider settings = null)
+        {
+            var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            using (var container = CreateContainer(settings))
+            using (var certificate = File.OpenRead(certificatePath))
+            using (var output = new FileStream(pdf, FileMode.Create, FileAccess.ReadWrite))
+            {
+                container.Resolve<ICertificatePrintoutGenerator>().GeneratePrintout(Request(certificate, output, code));
+            }
+
+            return pdf;
+        }
+
+        /// <summary>
         /// Prints a certificate file to a PDF file and returns the PDF's text.
         /// </summary>
         public static string PrintToText(string certificatePath, string code, InMemoryPrintoutDataSettingsProvider settings = null)
         {
-            var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            var pdf = PrintToFile(certificatePath, code, settings);
             try
             {
-                using (var container = CreateContainer(settings))
-                using (var certificate = File.OpenRead(certificatePath))
-                using (var output = new FileStream(pdf, FileMode.Create, FileAccess.ReadWrite))
-                {
-                    container.Resolve<ICertificatePrintoutGenerator>().GeneratePrintout(Request(certificate, output, code));
-                }
-
                 return Run("pdftotext", $"-raw \"{pdf}\" -");
             }
             finally

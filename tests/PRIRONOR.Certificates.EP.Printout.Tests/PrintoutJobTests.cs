@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -201,21 +202,22 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
         [Fact]
         public void EpPrintout_ShowsTheFailedIconForTheFailedLinearityResults_AndThePassedOneElsewhere()
         {
-            var pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+            var pdf = Host.PrintToFile(Host.Sample("ep-certificate.xml"), "EP");
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()));
-            using var container = Host.CreateContainer();
-            using (var certificate = File.OpenRead(Host.Sample("ep-certificate.xml")))
-            using (var output = new FileStream(pdf, FileMode.Create, FileAccess.ReadWrite))
-            {
-                container.Resolve<ICertificatePrintoutGenerator>().GeneratePrintout(Host.Request(certificate, output));
-            }
-
             Host.Run("pdfimages", $"-png \"{pdf}\" \"{folder.FullName}/image\"");
-            var icons = folder.GetFiles().OrderBy(f => f.Name).Select(f => new Bitmap(f.FullName)).Where(b => b.Width == 16)
-                .Select(b => b.GetPixel(8, 8).ToArgb()).ToList();
+            var icons = new List<int>();
+            foreach (var file in folder.GetFiles().OrderBy(f => f.Name))
+            {
+                using var picture = new Bitmap(file.FullName);
+                if (picture.Width == 16)
+                {
+                    icons.Add(picture.GetPixel(8, 8).ToArgb());
+                }
+            }
             folder.Delete(true);
             File.Delete(pdf);
 
+            using var container = Host.CreateContainer();
             var images = container.Resolve<IImageService>();
             using var failed = new Bitmap(new MemoryStream(images.GetImageData(EpPrintoutImage.TestResultFailed)));
             using var passed = new Bitmap(new MemoryStream(images.GetImageData(EpPrintoutImage.TestResultPassed)));

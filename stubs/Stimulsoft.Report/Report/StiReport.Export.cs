@@ -54,12 +54,13 @@ namespace Stimulsoft.Report
                         // Scaled down, in proportion, to the printable width (and height of a page).
                         var image = XImage.FromStream(new MemoryStream(picture));
                         var scale = Math.Min(1, Math.Min(width / image.PointWidth, (page.Height.Point - 2 * PdfMargin) / image.PointHeight));
-                        if (y + image.PointHeight * scale > page.Height.Point - PdfMargin)
+                        var height = image.PointHeight * scale;
+                        if (y + height > page.Height.Point - PdfMargin)
                         {
                             NewPage(document, ref page, ref graphics, ref y);
                         }
-                        graphics.DrawImage(image, PdfMargin, y, image.PointWidth * scale, image.PointHeight * scale);
-                        y += image.PointHeight * scale;
+                        graphics.DrawImage(image, PdfMargin, y, image.PointWidth * scale, height);
+                        y += height;
                     }
                 }
                 graphics.Dispose();
