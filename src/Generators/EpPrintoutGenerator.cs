@@ -157,7 +157,9 @@ namespace PRIRONOR.Certificates.EP.Printout.Generators
                     securitySettings.PermitAnnotations = false;
                     securitySettings.PermitExtractContent = true;
 
-                    // Saves back into the same stream the document was read from.
+                    // Saves back into the same stream the document was read from, replacing its content.
+                    inputStream.SetLength(0);
+                    inputStream.Position = 0;
                     outputDocument.Save(inputStream);
                 }
             }

@@ -133,6 +133,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
 
             Assert.Contains("Encrypted:       yes (print:yes copy:yes change:no addNotes:no", info);
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(System.Text.Encoding.Latin1.GetString(bytes), "%%EOF"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(System.Text.Encoding.Latin1.GetString(bytes), "%PDF-"));
             Assert.DoesNotContain("/Encrypt", System.Text.Encoding.Latin1.GetString(memory.ToArray()));
         }
 
