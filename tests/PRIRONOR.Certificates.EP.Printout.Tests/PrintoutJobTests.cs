@@ -184,6 +184,10 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
             Assert.Equal(PlatterShape.Round, data.EccentricityGraphData.PlatterShape);
             Assert.Equal(FrontOfLoadReceptor.Front, data.EccentricityGraphData.FrontOfLoadReceptor);
             Assert.Equal(10, data.EccentricityGraphData.EccentricityData.Count);
+
+            document.SerializableCertificate.Tests.AsLeft.Repeatability[0].Point.Readings.RemoveAt(9);
+            var shorterAsLeft = container.Resolve<IGraphDataGenerator>().PrepareChartData(document.SerializableCertificate);
+            Assert.Equal(19, shorterAsLeft.RepeatabilityGraphDataList[0].TestData.Count);
         }
 
         [Fact]

@@ -54,8 +54,8 @@ public class GraphDataGenerator : IGraphDataGenerator
             foreach(var test in certificate.Tests.AsFound.Repeatability)
             {
                 var graphData = new RepeatabilityGraphData(test.TestId);
-                // As-left readings are indexed with the as-found index below, so the as-left test
-                // must have at least as many readings or the lookup throws.
+                // As-left readings share the as-found index below; the loop covers the longer of
+                // the two reading lists and each series is drawn only while it has readings.
                 var asLeftTest = certificate.Tests.AsLeft?.Repeatability.FirstOrDefault(t => t.TestId == test.TestId);
                 var meanAsFound = test.Point.Mean.GetRounded();
                 var meanAsLeft = asLeftTest?.Point.Mean.GetRounded();
@@ -68,18 +68,21 @@ public class GraphDataGenerator : IGraphDataGenerator
                 // Readability is converted to kg only to find how many decimals the chart labels
                 // show.
                 var convertedReadability = UnitConversionInstance.WeightConverter.Convert(readability, certificate.Device.UoM, WeightUnit.Kg);
-                for (int readingIndex = 0; readingIndex < test.Point.Readings.Count; readingIndex++)
+                for (int readingIndex = 0; readingIndex < Math.Max(test.Point.Readings.Count, asLeftTest?.Point.Readings.Count ?? 0); readingIndex++)
                 {
-                    graphData.TestData.Add(new RepeatabilityTestData(test.TestId,
-                        "AsFound",
-                        TranslatableItem.Create("AsFoundLegendDescription"),
-                        Convert.ToDouble(ConvertToReadabilityScale(
-                            device,
-                            Math.Abs(meanAsFound - test.Point.Readings[readingIndex].Indication.GetRounded()),
-                            test.Point.Load.GetRounded())),
-                        Convert.ToDouble(tolerance),
-                        convertedReadability.GetFullDecimalCount()));
-                    if (asLeftTest != null)
+                    if (readingIndex < test.Point.Readings.Count)
+                    {
+                        graphData.TestData.Add(new RepeatabilityTestData(test.TestId,
+                            "AsFound",
+                            TranslatableItem.Create("AsFoundLegendDescription"),
+                            Convert.ToDouble(ConvertToReadabilityScale(
+                                device,
+                                Math.Abs(meanAsFound - test.Point.Readings[readingIndex].Indication.GetRounded()),
+                                test.Point.Load.GetRounded())),
+                            Convert.ToDouble(tolerance),
+                            convertedReadability.GetFullDecimalCount()));
+                    }
+                    if (asLeftTest != null && readingIndex < asLeftTest.Point.Readings.Count)
                     {
                         graphData.TestData.Add(new RepeatabilityTestData(test.TestId,
                             "AsLeft",
