@@ -164,8 +164,8 @@ public class GraphDataGenerator : IGraphDataGenerator
             graphData.FrontOfLoadReceptor = afTest.LoadReceptor.ToFrontOfReceptor();
             
             // First() throws on a test with no readings.
-            var readingAfIndex = afTest.Point.Readings.First();
-            var readingAfTareIndex = leTest?.Point.Readings.First();
+            var asFoundCentreReading = afTest.Point.Readings.First();
+            var asLeftCentreReading = leTest?.Point.Readings.First();
             // A tared mono-range instrument is read at zero load, so its readability comes from
             // the lowest range.
             var loadValue = afTest.Point.UseTare && certificate.Device.InstrumentType == TD.Contracts.Devices.Enums.InstrumentType.MonoRange ? 0 : afTest.Point.Load.GetRounded();
@@ -175,25 +175,25 @@ public class GraphDataGenerator : IGraphDataGenerator
 
             for (int readingIndex = 0; readingIndex < afTest.Point.Readings.Count; readingIndex++)
             {
-                if (readingAfIndex != null)
+                if (asFoundCentreReading != null)
                 {
                     graphData.EccentricityData.Add(new EccentricityTestData(afTest.TestId,
                         "AsFound",
                         TranslatableItem.Create("AsFoundLegendDescription"),
                         ConvertToReadabilityScaleAndRound(
                             device,
-                            afTest.Point.Readings[readingIndex].Indication.GetRounded() - readingAfIndex.Indication.GetRounded(),
+                            afTest.Point.Readings[readingIndex].Indication.GetRounded() - asFoundCentreReading.Indication.GetRounded(),
                             loadValue),
                         tolerance,
                         convertedReadability.GetFullDecimalCount(),
                         withoutFillingData));
                 }
-                if(readingAfTareIndex != null)
+                if(asLeftCentreReading != null)
                 {
                     graphData.EccentricityData.Add(new EccentricityTestData(afTest.TestId,
                         "AsLeft",
                         TranslatableItem.Create("AsLeftLegendDescription"),
-                        ConvertToReadabilityScaleAndRound(device, leTest!.Point.Readings[readingIndex].Indication.GetRounded() - readingAfTareIndex.Indication.GetRounded(), loadValue),
+                        ConvertToReadabilityScaleAndRound(device, leTest!.Point.Readings[readingIndex].Indication.GetRounded() - asLeftCentreReading.Indication.GetRounded(), loadValue),
                         tolerance,
                         convertedReadability.GetFullDecimalCount(),
                         withoutFillingData));
@@ -212,19 +212,19 @@ public class GraphDataGenerator : IGraphDataGenerator
         if (certificate.Tests.AsLeft?.Eccentricity != null)
         {
             var eccentricityTest = certificate.Tests.AsLeft.Eccentricity;
-            var readingIndex = eccentricityTest.Point.Readings.First();
+            var centreReading = eccentricityTest.Point.Readings.First();
             var loadValue = (eccentricityTest.Point.UseTare && certificate.Device.InstrumentType == TD.Contracts.Devices.Enums.InstrumentType.MonoRange) ? 0 : eccentricityTest.Point.Load.GetRounded();
             var readability = certificate.Device.GetReadability(loadValue, 0);
             var tolerance = (int)(eccentricityTest.Point.Tolerance.GetRounded() / readability).RoundTo(0);
             var convertedReadability = UnitConversionInstance.WeightConverter.Convert(readability, certificate.Device.UoM, WeightUnit.Kg);
             foreach (var eccentricityReading in eccentricityTest.Point.Readings)
             {
-                if (readingIndex != null)
+                if (centreReading != null)
                 {
                     graphData.EccentricityData.Add(new EccentricityTestData(eccentricityTest.TestId,
                         "AsLeft",
                         TranslatableItem.Create("AsLeftLegendDescription"),
-                        ConvertToReadabilityScaleAndRound(device, eccentricityReading.Indication.GetRounded() - readingIndex.Indication.GetRounded(), loadValue),
+                        ConvertToReadabilityScaleAndRound(device, eccentricityReading.Indication.GetRounded() - centreReading.Indication.GetRounded(), loadValue),
                         tolerance,
                         convertedReadability.GetFullDecimalCount(),
                         withoutFillingData));
@@ -239,16 +239,12 @@ public class GraphDataGenerator : IGraphDataGenerator
     /// </summary>
     private static decimal ConvertToReadabilityScale(WeighingDevice device, decimal value, decimal loadValue)
     {
-        // See C_197
         var readability = device.GetReadability(loadValue, 0);
-        var valueDividedByReadability = value / readability;
-        return valueDividedByReadability; 
+        return value / readability;
     }
 
     private static int ConvertToReadabilityScaleAndRound(WeighingDevice device, decimal value, decimal loadValue)
     {
-        // See C_197
-        var result = ConvertToReadabilityScale(device, value, loadValue).RoundTo(0);
-        return (int)result;
+        return (int)ConvertToReadabilityScale(device, value, loadValue).RoundTo(0);
     }
 }
