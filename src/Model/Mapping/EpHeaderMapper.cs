@@ -18,15 +18,15 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
             var rptHeader = mappingContext.Translation.RptHeader;
 
             var sp = mappingContext.SourceModel.ServiceProvider;
-            var accredidation = mappingContext.SourceModel.Accreditation;
+            var accreditation = mappingContext.SourceModel.Accreditation;
             // An Iso9001 value that fails to parse counts as false, and then the ISO line is
             // empty.
-            bool.TryParse(accredidation.Iso9001, out var iso9001);
+            bool.TryParse(accreditation.Iso9001, out var iso9001);
 
             var epHeader = new EpHeader
             {
                 CalibrationCertificateID = epCertificate.CertificateId,
-                IsoRegistration = iso9001 ? $"{rptHeader.ISO9001Prefix}: {accredidation.Iso9001Year} {rptHeader.ISO9001Postfix}" : string.Empty,
+                IsoRegistration = iso9001 ? $"{rptHeader.ISO9001Prefix}: {accreditation.Iso9001Year} {rptHeader.ISO9001Postfix}" : string.Empty,
                 AsFoundPerformed = epCertificate.IsAsFoundPerformed(),
                 AsLeftPerformed = epCertificate.IsAsLeftPerformed(),
                 Title = epCertificate.IsEp() ? rptHeader.EpTitle : rptHeader.UspTitle,

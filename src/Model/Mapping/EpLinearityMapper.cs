@@ -113,13 +113,13 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
         /// </summary>
         private EpSensitvityTest GetSensitivityTestResult(EpCertificate epCertificate, string duom)
         {
-            var waterSensitivityTest = new Lazy<LinearityTest>(() => epCertificate.Tests.AsFound?.Sensitivity);
-            var minimumWeightSensitivityTest = new Lazy<LinearityTest>(() => epCertificate.Tests.AsLeft?.Sensitivity);
+            var asFoundSensitivityTest = new Lazy<LinearityTest>(() => epCertificate.Tests.AsFound?.Sensitivity);
+            var asLeftSensitivityTest = new Lazy<LinearityTest>(() => epCertificate.Tests.AsLeft?.Sensitivity);
 
             var epSensitvityTest = new EpSensitvityTest
             {
-                AsFound = GetSensitivityPoint(waterSensitivityTest.Value, duom),
-                AsLeft = GetSensitivityPoint(minimumWeightSensitivityTest.Value, duom),
+                AsFound = GetSensitivityPoint(asFoundSensitivityTest.Value, duom),
+                AsLeft = GetSensitivityPoint(asLeftSensitivityTest.Value, duom),
             };
 
             return epSensitvityTest;

@@ -33,7 +33,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                     // "F1" gives title class "F" and class number "1". Other classes keep the
                     // whole text and no number. This indexing assumes at least two characters
                     // after a leading letter and a non-empty class string.
-                    var weightSetClass = selectedWeight.Class.ToString() as string;
+                    var weightSetClass = selectedWeight.Class.ToString();
                     var weightSetClassValue = weightSetClass;
                     string weightSetClassNumber = null;
                     if (char.IsLetter(weightSetClass[0]))

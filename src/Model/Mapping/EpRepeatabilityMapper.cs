@@ -93,21 +93,21 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 
             for (var i = 0; i < maxCount; ++i)
             {
-                var asFoundTest = asFoundReadings?.ElementAtOrDefault(i);
-                var asLeftTest = asLeftReadings?.ElementAtOrDefault(i);
+                var asFoundReading = asFoundReadings?.ElementAtOrDefault(i);
+                var asLeftReading = asLeftReadings?.ElementAtOrDefault(i);
 
                 // With both lists non-null and indexed below their counts, this skip only happens
                 // when the lists themselves contain null entries.
-                if (asFoundTest == null && asLeftTest == null)
+                if (asFoundReading == null && asLeftReading == null)
                 {
                     continue;
                 }
 
                 var epPoint = new EpRepeatabilityPoint
                 {
-                    PointNo = (asFoundTest ?? asLeftTest).Position,
-                    AsFoundReading = asFoundTest?.Indication?.Display?.ToFirstDisplayWithUoM(duom),
-                    AsLeftReading = asLeftTest?.Indication?.Display?.ToFirstDisplayWithUoM(duom),
+                    PointNo = (asFoundReading ?? asLeftReading).Position,
+                    AsFoundReading = asFoundReading?.Indication?.Display?.ToFirstDisplayWithUoM(duom),
+                    AsLeftReading = asLeftReading?.Indication?.Display?.ToFirstDisplayWithUoM(duom),
                 };
 
                 epRepeatabilityPoints.Add(epPoint);
@@ -121,27 +121,27 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
         /// </summary>
         private EpRepeatabilityFooter GetFooter(RepeatabilityTest test, string duom, string na)
         {
-            var footer = test?.Point;
+            var point = test?.Point;
 
             var epRepeatabilityFooter = new EpRepeatabilityFooter
             {
-                MeanValue = footer?.Mean?.Display?.ToFirstDisplayWithUoM(duom) ?? na,
-                StandardDeviation = footer?.StdDev?.Display?.ToFirstDisplayWithUoM(duom) ?? na,
-                Requirement = footer == null ? na : ReformatPercentSymbol(0.001.ToString("P2", CultureInfo.CurrentCulture)),
-                MinimumWeight = footer?.MinWeight?.Display?.ToFirstDisplayWithUoM(duom) ?? na,
+                MeanValue = point?.Mean?.Display?.ToFirstDisplayWithUoM(duom) ?? na,
+                StandardDeviation = point?.StdDev?.Display?.ToFirstDisplayWithUoM(duom) ?? na,
+                Requirement = point == null ? na : ReformatPercentSymbol(0.001.ToString("P2", CultureInfo.CurrentCulture)),
+                MinimumWeight = point?.MinWeight?.Display?.ToFirstDisplayWithUoM(duom) ?? na,
             };
 
             // Assessment and its icon are shown only when a default display value exists;
             // otherwise both text fields fall back to "not available" and no icon is set.
-            var formatedAssessment = footer?.Assessment?.Display?.FirstOrDefault(d => d.IsDefault)?.FormattedValue;
+            var formattedAssessment = point?.Assessment?.Display?.FirstOrDefault(d => d.IsDefault)?.FormattedValue;
 
-            if (!string.IsNullOrWhiteSpace(formatedAssessment))
+            if (!string.IsNullOrWhiteSpace(formattedAssessment))
             {
-                epRepeatabilityFooter.Assessment = ReformatPercentSymbol(formatedAssessment);
-                epRepeatabilityFooter.AssessmentResultIcon = footer.PointResult.ToIndicationResult().ToResultImage(_indicationResultImageProvider);
+                epRepeatabilityFooter.Assessment = ReformatPercentSymbol(formattedAssessment);
+                epRepeatabilityFooter.AssessmentResultIcon = point.PointResult.ToIndicationResult().ToResultImage(_indicationResultImageProvider);
                 // The raw assessment value is printed with four decimals, e.g. 0.00052 becomes
                 // "0.0520 %".
-                epRepeatabilityFooter.Calculation = ReformatPercentSymbol(footer.Assessment.Value.ToString("P4", CultureInfo.CurrentCulture));
+                epRepeatabilityFooter.Calculation = ReformatPercentSymbol(point.Assessment.Value.ToString("P4", CultureInfo.CurrentCulture));
             }
             else
             {
