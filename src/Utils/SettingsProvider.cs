@@ -16,7 +16,7 @@ public static class SettingsProvider
         {
             return dataSettingsProvider.GetSettingValue<T>(settingCollection, settingName, userIdentity);
         }
-        catch (Exception e)
+        catch (Exception)
         {
             return ChangeType<T>(dataSettingsProvider.GetSettingValue<string>(settingCollection, settingName, userIdentity));
         }
