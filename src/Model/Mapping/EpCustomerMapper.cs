@@ -29,7 +29,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 
             var translation = mappingContext.Translation;
 
-            var epCustomer = new EpCustomer
+            return new EpCustomer
             {
                 Company = company.NullToNa(translation),
                 Address = address.NullToNa(translation),
@@ -40,8 +40,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                 Contact = customer.Contact?.Name.NullToNa(translation) ?? translation.RptMeasurements.Na,
                 OrderNumber = epCertificate.OrderNo.NullToNa(translation)
             };
-
-            return epCustomer;
         }
     }
 }

@@ -31,7 +31,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
             var translation = mappingContext.Translation;
             var na = translation.RptMeasurements.Na;
 
-            var epDevice = new EpDevice
+            return new EpDevice
             {
                 SerialNumber = device.SerialNo,
                 Manufacturer = device.Manufacturer,
@@ -47,7 +47,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                 TerminalAssetNumber = terminal?.AssetNo.NullToNa(translation) ?? na,
                 Ranges = System.Array.ConvertAll(device.Ranges.ToArray(), range => MapRange(range, duom))
             };
-            return epDevice;
         }
 
         /// <summary>
@@ -70,13 +69,12 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 
         private static EpDeviceRange MapRange(WeighingDeviceRange range, string duom)
         {
-            var epRange = new EpDeviceRange
+            return new EpDeviceRange
             {
                 No = range.RangeNo,
                 MaxCapacity = range.Capacity?.Display?.ToFirstDisplayWithUoM(duom),
                 Readability = range.DValue?.Display?.ToFirstDisplayWithUoM(duom)
             };
-            return epRange;
         }
 
 

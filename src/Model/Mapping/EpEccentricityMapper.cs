@@ -64,7 +64,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
             var chartsResult = _graphDataGenerator.PrepareChartData(epCertificate);
             var eccentricityGraph = GetEccentricityGraph(chartsResult);
 
-            var eccentricity = new EpEccentricity
+            return new EpEccentricity
             {
                 TestPerformed = true,
                 TestLoad = (asFoundEccentricityPoint ?? asLeftEccentricityPoint)?.Load?.Load?.Display?.ToFirstDisplayWithUoM(serviceUom) ?? na,
@@ -79,7 +79,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                 PlatterAsFound = eccentricityGraph?.AsFoundGraph,
                 PlatterAsLeft = eccentricityGraph?.AsLeftGraph
             };
-            return eccentricity;
         }
 
         private static List<EpEccentricityPoint> GetEccentricityPoints(

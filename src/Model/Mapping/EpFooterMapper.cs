@@ -19,7 +19,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                 return null;
             }
 
-            var epFooter = new EpFooter
+            return new EpFooter
             {
                 FormNumber = epCertificate.Settings.TryGetValue(SettingKeys.FormNumberKey, out var formNumber)
                     ? formNumber?.ToString()
@@ -29,7 +29,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                     : null,
                 ReportVersion = ToSignificantVersion(typeof(EpFooterMapper).Assembly.GetName().Version)
             };
-            return epFooter;
         }
 
         private static string ToSignificantVersion(Version version)

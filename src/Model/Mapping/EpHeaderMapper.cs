@@ -23,7 +23,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
             // empty.
             bool.TryParse(accreditation.Iso9001, out var iso9001);
 
-            var epHeader = new EpHeader
+            return new EpHeader
             {
                 CalibrationCertificateID = epCertificate.CertificateId,
                 IsoRegistration = iso9001 ? $"{rptHeader.ISO9001Prefix}: {accreditation.Iso9001Year} {rptHeader.ISO9001Postfix}" : string.Empty,
@@ -39,8 +39,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                     ServiceProviderAddress4 = sp.ReportAddress4
                 },
             };
-
-            return epHeader;
         }
     }
 }

@@ -44,7 +44,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 
             // ShowLinearity and Tests are set independently, so Tests can still hold entries when
             // ShowLinearity is false.
-            var epLinearity = new EpLinearity
+            return new EpLinearity
             {
                 ShowLinearity = epCertificate.IsLinearityPerformed(),
                 Tests = GetLinearityTestsResult(epCertificate, duom, translation)
@@ -52,8 +52,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                     ?.ToList(),
                 SensitivityTest = GetSensitivityTestResult(epCertificate, duom)
             };
-
-            return epLinearity;
         }
 
         /// <summary>
@@ -93,7 +91,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
         {
             var load = point?.Load;
 
-            var epLinearityPoint = new EpLinearityPoint
+            return new EpLinearityPoint
             {
                 PointNo = point?.PointNumber ?? default,
                 TestLoad = load?.Load?.Display?.ToFirstDisplayWithUoM(duom),
@@ -103,8 +101,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                 Requirement = point?.Tolerance?.Display?.ToFirstDisplayWithUoM(duom),
                 PassFailIcon = point?.PointResult.ToIndicationResult().ToResultImage(_indicationResultImageProvider)
             };
-
-            return epLinearityPoint;
         }
 
         /// <summary>
@@ -116,13 +112,11 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
             var asFoundSensitivityTest = new Lazy<LinearityTest>(() => epCertificate.Tests.AsFound?.Sensitivity);
             var asLeftSensitivityTest = new Lazy<LinearityTest>(() => epCertificate.Tests.AsLeft?.Sensitivity);
 
-            var epSensitvityTest = new EpSensitvityTest
+            return new EpSensitvityTest
             {
                 AsFound = GetSensitivityPoint(asFoundSensitivityTest.Value, duom),
                 AsLeft = GetSensitivityPoint(asLeftSensitivityTest.Value, duom),
             };
-
-            return epSensitvityTest;
         }
 
         private EpLinearityPoint GetSensitivityPoint(LinearityTest sensitivityTest, string duom)
@@ -137,7 +131,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
             var sensPoint = sensitivityTest.Points?.FirstOrDefault(p => p.IsSensitivity);
             var load = sensPoint?.Load;
 
-            var epLinearityPoint = new EpLinearityPoint
+            return new EpLinearityPoint
             {
                 TestLoad = load?.Load?.Display?.ToFirstDisplayWithUoM(duom),
                 CMV = load?.Cmv?.Display?.ToFirstDisplayWithUoM(duom),
@@ -146,8 +140,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                 PassFailIcon = sensPoint?.PointResult.ToIndicationResult().ToResultImage(_indicationResultImageProvider),
                 Requirement = sensPoint?.Tolerance?.Display?.ToFirstDisplayWithUoM(duom),
             };
-
-            return epLinearityPoint;
         }
     }
 }

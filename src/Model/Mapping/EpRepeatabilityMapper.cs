@@ -49,12 +49,10 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
             var repeatabilityGraphs = GraphGenerationUtility.GenerateRepeatabilityGraph(new GraphDataGenerator().PrepareChartData(epCertificate), translation, 1280, 1280);
 
 
-            var epRepeatability = new EpRepeatability
+            return new EpRepeatability
             {
                 RepeatabilityTests = GetRepeatabilityTests(epCertificate.Tests, repeatabilityGraphs, duom, translation.RptMeasurements)
             };
-
-            return epRepeatability;
         }
 
         private List<EpRepeatabilityTest> GetRepeatabilityTests(TestsDetails tests, IReadOnlyCollection<RepeatabilityGraph> repeatabilityGraphs, string duom, Translation.Translation.RptMeasurementsDTO translation)
@@ -65,7 +63,7 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
 
             return unitedRepeatabilityTests.Select(unitedTest =>
             {
-                var epRepeatabilityTest = new EpRepeatabilityTest
+                return new EpRepeatabilityTest
                 {
                     TestName = unitedTest.Title,
                     SmallestNetWeight = unitedTest.SmallestNetWeight?.WithUnitOfMeasure(duom),
@@ -79,8 +77,6 @@ namespace PRIRONOR.Certificates.EP.Printout.Model.Mapping
                     AsFoundFooter = GetFooter(unitedTest.AsFound, duom, translation.Na),
                     AsLeftFooter = GetFooter(unitedTest.AsLeft, duom, translation.Na)
                 };
-
-                return epRepeatabilityTest;
             }).ToList();
         }
 
