@@ -128,12 +128,12 @@ namespace PRIRONOR.Certificates.EP.Printout.Tests
             }
 
             var info = Host.Run("pdfinfo", $"\"{pdf}\"");
-            var bytes = File.ReadAllBytes(pdf);
+            var fileText = System.Text.Encoding.Latin1.GetString(File.ReadAllBytes(pdf));
             File.Delete(pdf);
 
             Assert.Contains("Encrypted:       yes (print:yes copy:yes change:no addNotes:no", info);
-            Assert.Single(System.Text.RegularExpressions.Regex.Matches(System.Text.Encoding.Latin1.GetString(bytes), "%%EOF"));
-            Assert.Single(System.Text.RegularExpressions.Regex.Matches(System.Text.Encoding.Latin1.GetString(bytes), "%PDF-"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(fileText, "%%EOF"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(fileText, "%PDF-"));
             Assert.DoesNotContain("/Encrypt", System.Text.Encoding.Latin1.GetString(memory.ToArray()));
         }
 
